@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace ZALDELIX
+{
+	[ClassInterface(ClassInterfaceType.None)]
+	[Guid("ec9232a2-5a21-11e7-b72e-bc5ff42ac839")]
+	[ComImport]
+	public class CyvovelSubEntSolidNodeClass : ICyvovelSubEntSolidNode, CyvovelSubEntSolidNode
+	{
+		[DispId(1024)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void OnModified();
+	}
+}
