@@ -1,0 +1,147 @@
+// A plain stand-in for the ZALDELIX CAD application, which can't run here and is not rebuilt.
+// It answers any interface of Interop.ZALDELIX the way the application's objects answer a caller,
+// and logs each call with the member, the DispId that the library declares on it and the arguments.
+// It is not a CAD: it computes no geometry; a result typed as a library interface is a new stand-in
+// object of that type, any other result is the type's default.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using ZALDELIX;
+
+namespace ZaldelixHost
+{
+    /// <summary>The stand-in application: hands out its objects and keeps the log of the calls they receive.</summary>
+    public sealed class Application
+    {
+        public readonly List<string> Log = new List<string>();
+
+        /// <summary>An object of the library interface T, as a program gets the application's objects.</summary>
+        public T Get<T>() where T : class
+        {
+            return (T)new StandInObject(this, typeof(T), null).GetTransparentProxy();
+        }
+    }
+
+    sealed class StandInObject : RealProxy, IRemotingTypeInfo
+    {
+        static readonly Assembly Library = typeof(CyvovelDocuments).Assembly;
+
+        readonly Application app;
+        readonly Type type;
+        readonly string name;
+        // What Add and Open returned, in order.
+        readonly List<StandInObject> held = new List<StandInObject>();
+        int added;
+
+        public StandInObject(Application app, Type type, string name) : base(type)
+        {
+            this.app = app;
+            this.type = type;
+            this.name = name;
+            TypeName = type.FullName;
+        }
+
+        public string TypeName { get; set; }
+
+        public bool CanCastTo(Type fromType, object o)
+        {
+            return fromType.IsAssignableFrom(type) || (fromType.IsInterface && fromType.Assembly == Library);
+        }
+
+        public override string ToString()
+        {
+            return name == null ? type.Name : type.Name + " " + name;
+        }
+
+        public override IMessage Invoke(IMessage msg)
+        {
+            var call = (IMethodCallMessage)msg;
+            var method = (MethodInfo)call.MethodBase;
+            if (method.DeclaringType == typeof(object))
+                return Return(call, method.Name == "ToString" ? ToString() : method.Invoke(this, call.Args), call.Args);
+            var dispId = (DispIdAttribute)Attribute.GetCustomAttribute(method, typeof(DispIdAttribute));
+            var given = method.GetParameters().Where(p => !IsOutOnly(p)).Select(p => Format(call.Args[p.Position]));
+            app.Log.Add(string.Format("{0}.{1} [DispId {2}] ({3})", method.DeclaringType.Name, method.Name,
+                dispId == null ? "none" : dispId.Value.ToString(CultureInfo.InvariantCulture), string.Join(", ", given)));
+            try
+            {
+                return Return(call, Answer(method, call.Args), call.Args);
+            }
+            catch (COMException e)
+            {
+                return new ReturnMessage(e, call);
+            }
+        }
+
+        object Answer(MethodInfo method, object[] args)
+        {
+            var parameters = method.GetParameters();
+            for (int i = 0; i < args.Length; i++)
+                if (IsOutOnly(parameters[i]))
+                    args[i] = Default(parameters[i].ParameterType.GetElementType(), null);
+            switch (method.Name)
+            {
+                case "Item":
+                    var index = args[0] as int?;
+                    if (index == null || index < 0 || index >= held.Count)
+                        throw new COMException(string.Format("{0}.Item: no item at index {1}", type.Name, Format(args[0])));
+                    return held[index.Value].GetTransparentProxy();
+                case "GetEnumerator":
+                    return held.Select(h => h.GetTransparentProxy()).ToList().GetEnumerator();
+                case "Add":
+                case "Open":
+                    if (!IsLibraryInterface(method.ReturnType))
+                        break;
+                    // A drawing takes the file name it is opened from, or a new one when it is added.
+                    var named = parameters.Select((p, i) => p.ParameterType == typeof(string) ? args[i] as string : null).FirstOrDefault(s => s != null);
+                    var item = new StandInObject(app, method.ReturnType, named ?? string.Format("Drawing{0}.dwg", ++added));
+                    held.Add(item);
+                    return item.GetTransparentProxy();
+            }
+            return Default(method.ReturnType, null);
+        }
+
+        object Default(Type t, string itemName)
+        {
+            if (IsLibraryInterface(t))
+                return new StandInObject(app, t, itemName).GetTransparentProxy();
+            return t.IsValueType && t != typeof(void) ? Activator.CreateInstance(t) : null;
+        }
+
+        static bool IsOutOnly(ParameterInfo p)
+        {
+            return p.IsOut && !p.IsIn;
+        }
+
+        static bool IsLibraryInterface(Type t)
+        {
+            return t.IsInterface && t.Assembly == Library;
+        }
+
+        static ReturnMessage Return(IMethodCallMessage call, object result, object[] args)
+        {
+            return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+        }
+
+        static string Format(object value)
+        {
+            if (value == null)
+                return "null";
+            if (value is Missing)
+                return "missing";
+            if (value is string)
+                return "\"" + value + "\"";
+            if (value is Array)
+                return "[" + string.Join(", ", ((Array)value).Cast<object>().Select(Format)) + "]";
+            if (RemotingServices.IsTransparentProxy(value))
+                return RemotingServices.GetRealProxy(value).ToString();
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+    }
+}
