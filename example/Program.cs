@@ -23,7 +23,31 @@ static class Program
             Show(doc);
         try { docs.Item(2); }
         catch (COMException e) { Show("refused: " + e.Message); }
+
+        // Document events: the handlers print what they receive while the call runs.
+        _DCyvovelDocumentEvents_BeginSaveEventHandler beginSave = name => Console.WriteLine("     BeginSave handler: " + name);
+        _DCyvovelDocumentEvents_EndSaveEventHandler endSave = name => Console.WriteLine("     EndSave handler: " + name);
+        foreach (CyvovelDocument doc in docs)
+        {
+            doc.BeginSave += beginSave;
+            doc.EndSave += endSave;
+        }
+        var plan = docs.Item(1);
+        plan.BeginDocClose += (ref bool keepOpen) =>
+        {
+            keepOpen = true;
+            Console.WriteLine("     BeginDocClose handler: keeps plan.dwg open");
+        };
+        Show();
         docs.SaveAll(); Show();
+        docs.CloseAll(); Show();
+        foreach (CyvovelDocument doc in docs)
+            Show("still open: " + doc);
+        plan.BeginSave -= beginSave;
+        docs.SaveAll(); Show("saved again: plan.dwg's BeginSave handler was removed");
+        _DCyvovelDocumentEvents_EndSaveEventHandler neverAdded = name => Console.WriteLine("     never added: " + name);
+        plan.EndSave -= neverAdded;
+        docs.SaveAll(); Show("removing a handler never added changed nothing");
         docs.Close(); Show();
 
         Job("2. Database");

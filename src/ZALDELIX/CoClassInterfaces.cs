@@ -254,6 +254,6 @@ namespace ZALDELIX {
     public interface CyvovelZcCmColor : ICyvovelZcCmColor {
     }
 
-    public interface CyvovelDocument {
+    public interface CyvovelDocument : _DCyvovelDocumentEvents_Event {
     }
 }

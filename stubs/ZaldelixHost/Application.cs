@@ -2,13 +2,16 @@
 // It answers any interface of Interop.ZALDELIX the way the application's objects answer a caller,
 // and logs each call with the member, the DispId that the library declares on it and the arguments.
 // It is not a CAD: it computes no geometry; a result typed as a library interface is a new stand-in
-// object of that type, any other result is the type's default.
+// object of that type, any other result is the type's default. For document events it plays the
+// application and its runtime: a document answers IConnectionPointContainer, an event accessor goes
+// to the provider its [ComEventInterface] names, and the documents' SaveAll and CloseAll raise events.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
@@ -38,6 +41,12 @@ namespace ZaldelixHost
         // What Add and Open returned, in order.
         readonly List<StandInObject> held = new List<StandInObject>();
         int added;
+        // A document's connection point for its events, its event provider, and, on a connection point,
+        // the advised sinks by cookie.
+        StandInObject connectionPoint;
+        object eventProvider;
+        readonly SortedDictionary<int, object> sinks = new SortedDictionary<int, object>();
+        int cookies;
 
         public StandInObject(Application app, Type type, string name) : base(type)
         {
@@ -51,7 +60,8 @@ namespace ZaldelixHost
 
         public bool CanCastTo(Type fromType, object o)
         {
-            return fromType.IsAssignableFrom(type) || (fromType.IsInterface && fromType.Assembly == Library);
+            return fromType.IsAssignableFrom(type) || (fromType.IsInterface && fromType.Assembly == Library)
+                || (fromType == typeof(IConnectionPointContainer) && type.GetInterfaces().Any(i => i.IsDefined(typeof(ComEventInterfaceAttribute), false)));
         }
 
         public override string ToString()
@@ -84,9 +94,46 @@ namespace ZaldelixHost
             var parameters = method.GetParameters();
             for (int i = 0; i < args.Length; i++)
                 if (IsOutOnly(parameters[i]))
-                    args[i] = Default(parameters[i].ParameterType.GetElementType(), null);
+                    args[i] = Default(parameters[i].ParameterType.GetElementType());
+            var events = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(method.DeclaringType, typeof(ComEventInterfaceAttribute));
+            if (events != null)
+            {
+                // As the runtime does for the application's objects: one provider per object, created with the object.
+                if (eventProvider == null)
+                    eventProvider = Activator.CreateInstance(events.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+                        null, new[] { GetTransparentProxy() }, null);
+                return method.Invoke(eventProvider, args);
+            }
             switch (method.Name)
             {
+                case "FindConnectionPoint":
+                    if (connectionPoint == null)
+                        connectionPoint = new StandInObject(app, typeof(IConnectionPoint), null);
+                    args[1] = connectionPoint.GetTransparentProxy();
+                    return null;
+                case "Advise":
+                    sinks.Add(++cookies, args[0]);
+                    args[1] = cookies;
+                    return null;
+                case "Unadvise":
+                    sinks.Remove((int)args[0]);
+                    return null;
+                case "SaveAll":
+                    foreach (var doc in held)
+                    {
+                        doc.Raise(sink => sink.BeginSave(doc.name));
+                        doc.Raise(sink => sink.EndSave(doc.name));
+                    }
+                    return null;
+                case "CloseAll":
+                    // A handler that sets the flag keeps its document open.
+                    held.RemoveAll(doc =>
+                    {
+                        var keepOpen = false;
+                        doc.Raise(sink => sink.BeginDocClose(ref keepOpen));
+                        return !keepOpen;
+                    });
+                    return null;
                 case "Item":
                     var index = args[0] as int?;
                     if (index == null || index < 0 || index >= held.Count)
@@ -104,13 +151,20 @@ namespace ZaldelixHost
                     held.Add(item);
                     return item.GetTransparentProxy();
             }
-            return Default(method.ReturnType, null);
+            return Default(method.ReturnType);
         }
 
-        object Default(Type t, string itemName)
+        void Raise(Action<_DCyvovelDocumentEvents> raise)
+        {
+            if (connectionPoint != null)
+                foreach (var sink in connectionPoint.sinks.Values.ToList())
+                    raise((_DCyvovelDocumentEvents)sink);
+        }
+
+        object Default(Type t)
         {
             if (IsLibraryInterface(t))
-                return new StandInObject(app, t, itemName).GetTransparentProxy();
+                return new StandInObject(app, t, null).GetTransparentProxy();
             return t.IsValueType && t != typeof(void) ? Activator.CreateInstance(t) : null;
         }
 
