@@ -1,7 +1,4 @@
 namespace ZALDELIX {
-    using System;
-    using System.Collections;
-    using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 

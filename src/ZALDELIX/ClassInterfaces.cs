@@ -1,5 +1,4 @@
 namespace ZALDELIX {
-    using System;
     using System.Collections;
     using System.Reflection;
     using System.Runtime.CompilerServices;

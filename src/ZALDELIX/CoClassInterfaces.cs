@@ -1,8 +1,5 @@
 namespace ZALDELIX {
-    using System;
     using System.Collections;
-    using System.Reflection;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     [CoClass(typeof(CyvovelBlockReferenceClass))]

@@ -145,7 +145,8 @@ namespace ZaldelixHost
                 case "Open":
                     if (!IsLibraryInterface(method.ReturnType))
                         break;
-                    // A drawing takes the file name it is opened from, or a new one when it is added.
+                    // An item is named by its first string argument (a drawing by the file it is opened from),
+                    // else it is a new drawing, DrawingN.dwg.
                     var named = parameters.Select((p, i) => p.ParameterType == typeof(string) ? args[i] as string : null).FirstOrDefault(s => s != null);
                     var item = new StandInObject(app, method.ReturnType, named ?? string.Format("Drawing{0}.dwg", ++added));
                     held.Add(item);
