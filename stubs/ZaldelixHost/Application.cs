@@ -74,7 +74,7 @@ namespace ZaldelixHost
             var call = (IMethodCallMessage)msg;
             var method = (MethodInfo)call.MethodBase;
             if (method.DeclaringType == typeof(object))
-                return Return(call, method.Name == "ToString" ? ToString() : method.Invoke(this, call.Args), call.Args);
+                return Return(call, ObjectMember(method, call.Args), call.Args);
             var dispId = (DispIdAttribute)Attribute.GetCustomAttribute(method, typeof(DispIdAttribute));
             var given = method.GetParameters().Where(p => !IsOutOnly(p)).Select(p => Format(call.Args[p.Position]));
             app.Log.Add(string.Format("{0}.{1} [DispId {2}] ({3})", method.DeclaringType.Name, method.Name,
@@ -86,6 +86,20 @@ namespace ZaldelixHost
             catch (COMException e)
             {
                 return new ReturnMessage(e, call);
+            }
+        }
+
+        // Object's own members answer for the stand-in object, which is the same object to every caller.
+        object ObjectMember(MethodInfo method, object[] args)
+        {
+            switch (method.Name)
+            {
+                case "ToString":
+                    return ToString();
+                case "Equals":
+                    return ReferenceEquals(GetTransparentProxy(), args[0]);
+                default:
+                    return method.Invoke(this, args);
             }
         }
 
