@@ -764,8 +764,8 @@ namespace ZALDELIX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetTextHeight2([In]int nRow, [In]int nCol, [In]int nContent, [In]double Height);
         
-        // Method '36322': 'GetRotation'
-        [DispId(36322)]
+        // Method '2274': 'GetRotation'
+        [DispId(2274)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double GetRotation([In]int nRow, [In]int nCol, [In]int nContent);
         
@@ -779,8 +779,8 @@ namespace ZALDELIX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool GetAutoScale2([In]int nRow, [In]int nCol, [In]int nContent);
         
-        // Method '36325': 'SetAutoScale2'
-        [DispId(36325)]
+        // Method '2277': 'SetAutoScale2'
+        [DispId(2277)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetAutoScale2([In]int nRow, [In]int nCol, [In]int nContent, [In]bool bAutoFit);
         

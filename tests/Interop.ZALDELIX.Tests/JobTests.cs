@@ -80,6 +80,11 @@ namespace Interop.ZALDELIX.Tests
         {
             app.Get<CyvovelTable>().SetText(0, 1, "Door schedule");
             Assert.Equal("ICyvovelTable.SetText [DispId 70] (0, 1, \"Door schedule\")", LastCall);
+            var table = app.Get<CyvovelTable>();
+            table.GetRotation(0, 1, 0);
+            Assert.Equal("ICyvovelTable.GetRotation [DispId 2274] (0, 1, 0)", LastCall);
+            table.SetAutoScale2(0, 1, 0, true);
+            Assert.Equal("ICyvovelTable.SetAutoScale2 [DispId 2277] (0, 1, 0, True)", LastCall);
             var color = app.Get<CyvovelTableStyle>().GetColor(ZcRowType.zcTitleRow);
             Assert.Equal("ICyvovelTableStyle.GetColor [DispId 15] (zcTitleRow)", LastCall);
             Assert.Equal(typeof(CyvovelZcCmColor).FullName, TypeOf(color));

@@ -618,7 +618,7 @@ namespace ZALDELIX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetTextHeight2([In] int nRow, [In] int nCol, [In] int nContent, [In] double Height);
 
-		[DispId(36322)]
+		[DispId(2274)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		double GetRotation([In] int nRow, [In] int nCol, [In] int nContent);
 
@@ -630,7 +630,7 @@ namespace ZALDELIX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool GetAutoScale2([In] int nRow, [In] int nCol, [In] int nContent);
 
-		[DispId(36325)]
+		[DispId(2277)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetAutoScale2([In] int nRow, [In] int nCol, [In] int nContent, [In] bool bAutoFit);
 
