@@ -104,7 +104,7 @@ namespace ZALDELIX
         bool GetIsCellStyleInUse([In, MarshalAs(UnmanagedType.BStr)] string pszCellStyle);
 
         [DispId(0x26)]
-        void GetCellStyles([In, MarshalAs(UnmanagedType.Struct)] ref object cellStylesArray);
+        void GetCellStyles([In, Out, MarshalAs(UnmanagedType.Struct)] ref object cellStylesArray);
 
         [DispId(0x27)]
         [return: ComAliasName("ZALDELIX.LONG_PTR")]
