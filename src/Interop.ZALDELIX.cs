@@ -229,7 +229,7 @@ namespace ZALDELIX {
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginShortcutMenuDefault event</summary>
         public void BeginShortcutMenuDefault(ref CyvovelPopupMenu a) {
             if ((this.m_BeginShortcutMenuDefaultDelegate != null)) {
-                this.m_BeginShortcutMenuDefaultDelegate(out a);
+                this.m_BeginShortcutMenuDefaultDelegate(ref a);
                 return;
             }
         }
@@ -238,7 +238,7 @@ namespace ZALDELIX {
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginShortcutMenuEdit event</summary>
         public void BeginShortcutMenuEdit(ref CyvovelPopupMenu a, ref CyvovelSelectionSet b) {
             if ((this.m_BeginShortcutMenuEditDelegate != null)) {
-                this.m_BeginShortcutMenuEditDelegate(out a, out b);
+                this.m_BeginShortcutMenuEditDelegate(ref a, ref b);
                 return;
             }
         }
@@ -247,7 +247,7 @@ namespace ZALDELIX {
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginShortcutMenuCommand event</summary>
         public void BeginShortcutMenuCommand(ref CyvovelPopupMenu a, string b) {
             if ((this.m_BeginShortcutMenuCommandDelegate != null)) {
-                this.m_BeginShortcutMenuCommandDelegate(out a, b);
+                this.m_BeginShortcutMenuCommandDelegate(ref a, b);
                 return;
             }
         }
@@ -256,7 +256,7 @@ namespace ZALDELIX {
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginShortcutMenuGrip event</summary>
         public void BeginShortcutMenuGrip(ref CyvovelPopupMenu a) {
             if ((this.m_BeginShortcutMenuGripDelegate != null)) {
-                this.m_BeginShortcutMenuGripDelegate(out a);
+                this.m_BeginShortcutMenuGripDelegate(ref a);
                 return;
             }
         }
@@ -265,7 +265,7 @@ namespace ZALDELIX {
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginShortcutMenuOsnap event</summary>
         public void BeginShortcutMenuOsnap(ref CyvovelPopupMenu a) {
             if ((this.m_BeginShortcutMenuOsnapDelegate != null)) {
-                this.m_BeginShortcutMenuOsnapDelegate(out a);
+                this.m_BeginShortcutMenuOsnapDelegate(ref a);
                 return;
             }
         }
@@ -274,7 +274,7 @@ namespace ZALDELIX {
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.EndShortcutMenu event</summary>
         public void EndShortcutMenu(ref CyvovelPopupMenu a) {
             if ((this.m_EndShortcutMenuDelegate != null)) {
-                this.m_EndShortcutMenuDelegate(out a);
+                this.m_EndShortcutMenuDelegate(ref a);
                 return;
             }
         }

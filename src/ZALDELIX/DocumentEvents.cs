@@ -50,12 +50,12 @@ namespace ZALDELIX {
     public delegate void _DCyvovelDocumentEvents_ActivateEventHandler();
     public delegate void _DCyvovelDocumentEvents_DeactivateEventHandler();
     public delegate void _DCyvovelDocumentEvents_BeginRightClickEventHandler(object a);
-    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuDefaultEventHandler(out CyvovelPopupMenu a);
-    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuEditEventHandler(out CyvovelPopupMenu a, out CyvovelSelectionSet b);
-    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuCommandEventHandler(out CyvovelPopupMenu a, string b);
-    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuGripEventHandler(out CyvovelPopupMenu a);
-    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuOsnapEventHandler(out CyvovelPopupMenu a);
-    public delegate void _DCyvovelDocumentEvents_EndShortcutMenuEventHandler(out CyvovelPopupMenu a);
+    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuDefaultEventHandler(ref CyvovelPopupMenu a);
+    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuEditEventHandler(ref CyvovelPopupMenu a, ref CyvovelSelectionSet b);
+    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuCommandEventHandler(ref CyvovelPopupMenu a, string b);
+    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuGripEventHandler(ref CyvovelPopupMenu a);
+    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuOsnapEventHandler(ref CyvovelPopupMenu a);
+    public delegate void _DCyvovelDocumentEvents_EndShortcutMenuEventHandler(ref CyvovelPopupMenu a);
     public delegate void _DCyvovelDocumentEvents_BeginDoubleClickEventHandler(object a);
     public delegate void _DCyvovelDocumentEvents_ObjectAddedEventHandler(object a);
     public delegate void _DCyvovelDocumentEvents_ObjectErasedEventHandler(long a);

@@ -4,7 +4,8 @@
 // It is not a CAD: it computes no geometry; a result typed as a library interface is a new stand-in
 // object of that type, any other result is the type's default. For document events it plays the
 // application and its runtime: a document answers IConnectionPointContainer, an event accessor goes
-// to the provider its [ComEventInterface] names, and the documents' SaveAll and CloseAll raise events.
+// to the provider its [ComEventInterface] names, the documents' SaveAll and CloseAll raise events,
+// and Application.RightClick raises a document's BeginShortcutMenuDefault.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -28,6 +29,15 @@ namespace ZaldelixHost
         public T Get<T>() where T : class
         {
             return (T)new StandInObject(this, typeof(T), null).GetTransparentProxy();
+        }
+
+        /// <summary>Plays the user right-clicking in a document: its BeginShortcutMenuDefault handlers get
+        /// the shortcut menu to change, and the menu they leave is the one shown, which this returns.</summary>
+        public CyvovelPopupMenu RightClick(CyvovelDocument document)
+        {
+            var menu = Get<CyvovelPopupMenu>();
+            ((StandInObject)RemotingServices.GetRealProxy(document)).Raise(sink => sink.BeginShortcutMenuDefault(ref menu));
+            return menu;
         }
     }
 
@@ -169,7 +179,7 @@ namespace ZaldelixHost
             return Default(method.ReturnType);
         }
 
-        void Raise(Action<_DCyvovelDocumentEvents> raise)
+        internal void Raise(Action<_DCyvovelDocumentEvents> raise)
         {
             if (connectionPoint != null)
                 foreach (var sink in connectionPoint.sinks.Values.ToList())

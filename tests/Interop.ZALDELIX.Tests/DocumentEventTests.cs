@@ -45,6 +45,16 @@ namespace Interop.ZALDELIX.Tests
         }
 
         [Fact]
+        public void AShortcutMenuHandlerGetsTheApplicationsMenu()
+        {
+            CyvovelPopupMenu seen = null;
+            plan.BeginShortcutMenuDefault += (ref CyvovelPopupMenu menu) => seen = menu;
+            var shown = app.RightClick(plan);
+            Assert.NotNull(seen);
+            Assert.Same(shown, seen);
+        }
+
+        [Fact]
         public void TwoHandlersBothRunAndEachIsRemovedByItsOwnCookie()
         {
             _DCyvovelDocumentEvents_BeginSaveEventHandler first = name => received.Add("first"), second = name => received.Add("second");
