@@ -78,9 +78,9 @@ namespace Interop.ZALDELIX.Tests
         [Fact]
         public void Tables_SetCellTextAndGiveTheStyleColor()
         {
-            app.Get<CyvovelTable>().SetText(0, 1, "Door schedule");
-            Assert.Equal("ICyvovelTable.SetText [DispId 70] (0, 1, \"Door schedule\")", LastCall);
             var table = app.Get<CyvovelTable>();
+            table.SetText(0, 1, "Door schedule");
+            Assert.Equal("ICyvovelTable.SetText [DispId 70] (0, 1, \"Door schedule\")", LastCall);
             table.GetRotation(0, 1, 0);
             Assert.Equal("ICyvovelTable.GetRotation [DispId 2274] (0, 1, 0)", LastCall);
             table.SetAutoScale2(0, 1, 0, true);
