@@ -20,7 +20,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
     }
@@ -106,7 +106,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]

@@ -11,7 +11,7 @@ namespace ZALDELIX {
     /// </summary>
     [Guid("EC9230D5-5A21-11E7-B72E-BC5FF42AC839")]
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICyvovelBlockReference : ICyvovelEntity  {
         [DispId(1026)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -27,7 +27,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]
@@ -111,7 +111,7 @@ namespace ZALDELIX {
     [Guid("EC923166-5A21-11E7-B72E-BC5FF42AC839")]
     [ComImport()]
     [DefaultMember("Item")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICyvovelBlocks : ICyvovelObject, IEnumerable {
         [DispId(1026)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -127,7 +127,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(0)]
@@ -135,7 +135,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelBlock Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         [DispId(-4)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
@@ -150,7 +150,7 @@ namespace ZALDELIX {
     /// </summary>
     [Guid("EC923048-5A21-11E7-B72E-BC5FF42AC839")]
     [ComImport()]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface ICyvovelCircle : ICyvovelEntity {
         [DispId(1026)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -166,7 +166,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]
@@ -228,7 +228,7 @@ namespace ZALDELIX {
     /// </summary>
     [Guid("EC9230F3-5A21-11E7-B72E-BC5FF42AC839")]
     [ComImport()]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface ICyvovelDatabase {
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -250,7 +250,7 @@ namespace ZALDELIX {
     [Guid("EC92309D-5A21-11E7-B72E-BC5FF42AC839")]
     [ComImport()]
     [DefaultMember("Item")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICyvovelDictionaries : ICyvovelObject, IEnumerable {
         [DispId(1026)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -274,7 +274,7 @@ namespace ZALDELIX {
         new CyvovelDictionary GetExtensionDictionary();
 #pragma warning restore 108
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
 #pragma warning disable 108
         new void Erase();
@@ -284,7 +284,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelObject Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         [DispId(-4)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
 #pragma warning disable 108
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

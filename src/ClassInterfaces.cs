@@ -14,7 +14,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelDocument Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -55,7 +55,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]
@@ -129,7 +129,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]
@@ -225,7 +225,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]
@@ -288,7 +288,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelFileDependency Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         [DispId(-4)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -325,7 +325,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(0)]
@@ -333,7 +333,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelLineType Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         [DispId(-4)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -364,7 +364,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]
@@ -439,7 +439,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
     }
@@ -463,7 +463,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(0)]
@@ -471,7 +471,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelMaterial Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         [DispId(-4)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -491,7 +491,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelPopupMenu Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         [DispId(-4)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -522,7 +522,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelMenuGroup Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         [DispId(-4)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -550,7 +550,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
     }
@@ -573,7 +573,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]
@@ -692,7 +692,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]
@@ -763,7 +763,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]
@@ -838,7 +838,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(9)]
@@ -868,7 +868,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(0)]
@@ -876,7 +876,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelTextStyle Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         [DispId(-4)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -904,7 +904,7 @@ namespace ZALDELIX {
         [return: MarshalAs(UnmanagedType.Interface)]
         new CyvovelDictionary GetExtensionDictionary();
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Erase();
         [DispId(1285)]

@@ -8,252 +8,252 @@ namespace ZALDELIX
  
  [ComSourceInterfaces("ZALDELIX.ICyvovelObjectEvents\0\0")]
  [Guid("EC923009-5A21-11E7-B72E-BC5FF42AC839")]
- [ClassInterface(((short)(0)))]
+ [ClassInterface(ClassInterfaceType.None)]
  [ComImport()]
  public class CyvovelExternalReferenceClass : ICyvovelExternalReference, CyvovelExternalReference, ICyvovelObjectEvents_Event
  {
-  [DispId(((int)(1026)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1026)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void GetXData([MarshalAs(UnmanagedType.BStr), In()] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
   
-  [DispId(((int)(1027)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1027)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void SetXData([MarshalAs(UnmanagedType.Struct), In()] object XDataType, [MarshalAs(UnmanagedType.Struct), In()] object XDataValue);
   
-  [DispId(((int)(1028)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1028)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Delete();
   
-  [DispId(((int)(1033)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1033)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Interface)]
   public virtual extern CyvovelDictionary GetExtensionDictionary();
   
-  [DispId(((int)(1141)))]
-  [TypeLibFunc(((short)(64)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1141)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Erase();
   
-  [DispId(((int)(1285)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1285)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object ArrayPolar([In()] int NumberOfObjects, [In()] double AngleToFill, [MarshalAs(UnmanagedType.Struct), In()] object CenterPoint);
   
-  [DispId(((int)(1286)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1286)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object ArrayRectangular([In()] int NumberOfRows, [In()] int NumberOfColumns, [In()] int NumberOfLevels, [In()] double DistBetweenRows, [In()] double DistBetweenCols, [In()] double DistBetweenLevels);
   
-  [DispId(((int)(1287)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1287)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Highlight([In()] bool HighlightFlag);
   
-  [DispId(((int)(1288)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1288)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.IDispatch)]
   public virtual extern object Copy();
   
-  [DispId(((int)(1289)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1289)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Move([MarshalAs(UnmanagedType.Struct), In()] object FromPoint, [MarshalAs(UnmanagedType.Struct), In()] object ToPoint);
   
-  [DispId(((int)(1290)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1290)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Rotate([MarshalAs(UnmanagedType.Struct), In()] object BasePoint, [In()] double RotationAngle);
   
-  [DispId(((int)(1291)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1291)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Rotate3D([MarshalAs(UnmanagedType.Struct), In()] object Point1, [MarshalAs(UnmanagedType.Struct), In()] object Point2, [In()] double RotationAngle);
   
-  [DispId(((int)(1292)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1292)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.IDispatch)]
   public virtual extern object Mirror([MarshalAs(UnmanagedType.Struct), In()] object Point1, [MarshalAs(UnmanagedType.Struct), In()] object Point2);
   
-  [DispId(((int)(1293)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1293)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.IDispatch)]
   public virtual extern object Mirror3D([MarshalAs(UnmanagedType.Struct), In()] object Point1, [MarshalAs(UnmanagedType.Struct), In()] object Point2, [MarshalAs(UnmanagedType.Struct), In()] object point3);
   
-  [DispId(((int)(1294)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1294)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void ScaleEntity([MarshalAs(UnmanagedType.Struct), In()] object BasePoint, [In()] double ScaleFactor);
   
-  [DispId(((int)(1295)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1295)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void TransformBy([MarshalAs(UnmanagedType.Struct), In()] object TransformationMatrix);
   
-  [DispId(((int)(1296)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1296)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Update();
   
-  [DispId(((int)(1297)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1297)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
   
-  [DispId(((int)(1298)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1298)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object IntersectWith([MarshalAs(UnmanagedType.IDispatch), In()] object IntersectObject, [In()] ZcExtendOption option);
   
-  [DispId(((int)(8)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(8)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object Explode();
   
-  [DispId(((int)(9)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(9)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object GetAttributes();
   
-  [DispId(((int)(10)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(10)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object GetConstantAttributes();
   
-  [DispId(((int)(514)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(514)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object GetDynamicBlockProperties();
   
-  [DispId(((int)(515)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(515)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void ResetBlock();
   
-  [DispId(((int)(516)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(516)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void ConvertToAnonymousBlock();
   
-  [DispId(((int)(517)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(517)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void ConvertToStaticBlock([MarshalAs(UnmanagedType.BStr), In()] string newBlockName);
 }
 
  
  [Guid("EC923284-5A21-11E7-B72E-BC5FF42AC839")]
- [ClassInterface(((short)(0)))]
+ [ClassInterface(ClassInterfaceType.None)]
  [ComSourceInterfaces("ZALDELIX.ICyvovelObjectEvents\0\0")]
  [ComImport()]
  public class CyvovelExtrudedSurfaceClass : ICyvovelExtrudedSurface, CyvovelExtrudedSurface, ICyvovelObjectEvents_Event
  {
-  [DispId(((int)(1026)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1026)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void GetXData([MarshalAs(UnmanagedType.BStr), In()] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
   
-  [DispId(((int)(1027)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1027)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void SetXData([MarshalAs(UnmanagedType.Struct), In()] object XDataType, [MarshalAs(UnmanagedType.Struct), In()] object XDataValue);
   
-  [DispId(((int)(1028)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1028)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Delete();
   
-  [DispId(((int)(1033)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1033)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Interface)]
   public virtual extern CyvovelDictionary GetExtensionDictionary();
   
-  [DispId(((int)(1141)))]
-  [TypeLibFunc(((short)(64)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1141)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Erase();
   
-  [DispId(((int)(1285)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1285)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object ArrayPolar([In()] int NumberOfObjects, [In()] double AngleToFill, [MarshalAs(UnmanagedType.Struct), In()] object CenterPoint);
   
-  [DispId(((int)(1286)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1286)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object ArrayRectangular([In()] int NumberOfRows, [In()] int NumberOfColumns, [In()] int NumberOfLevels, [In()] double DistBetweenRows, [In()] double DistBetweenCols, [In()] double DistBetweenLevels);
   
-  [DispId(((int)(1287)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1287)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Highlight([In()] bool HighlightFlag);
   
-  [DispId(((int)(1288)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1288)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.IDispatch)]
   public virtual extern object Copy();
   
-  [DispId(((int)(1289)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1289)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Move([MarshalAs(UnmanagedType.Struct), In()] object FromPoint, [MarshalAs(UnmanagedType.Struct), In()] object ToPoint);
   
-  [DispId(((int)(1290)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1290)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Rotate([MarshalAs(UnmanagedType.Struct), In()] object BasePoint, [In()] double RotationAngle);
   
-  [DispId(((int)(1291)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1291)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Rotate3D([MarshalAs(UnmanagedType.Struct), In()] object Point1, [MarshalAs(UnmanagedType.Struct), In()] object Point2, [In()] double RotationAngle);
   
-  [DispId(((int)(1292)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1292)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.IDispatch)]
   public virtual extern object Mirror([MarshalAs(UnmanagedType.Struct), In()] object Point1, [MarshalAs(UnmanagedType.Struct), In()] object Point2);
   
-  [DispId(((int)(1293)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1293)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.IDispatch)]
   public virtual extern object Mirror3D([MarshalAs(UnmanagedType.Struct), In()] object Point1, [MarshalAs(UnmanagedType.Struct), In()] object Point2, [MarshalAs(UnmanagedType.Struct), In()] object point3);
   
-  [DispId(((int)(1294)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1294)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void ScaleEntity([MarshalAs(UnmanagedType.Struct), In()] object BasePoint, [In()] double ScaleFactor);
   
-  [DispId(((int)(1295)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1295)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void TransformBy([MarshalAs(UnmanagedType.Struct), In()] object TransformationMatrix);
   
-  [DispId(((int)(1296)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1296)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void Update();
   
-  [DispId(((int)(1297)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1297)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
   
-  [DispId(((int)(1298)))]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [DispId(1298)]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object IntersectWith([MarshalAs(UnmanagedType.IDispatch), In()] object IntersectObject, [In()] ZcExtendOption option);
 }
 
  
  [Guid("EC92315B-5A21-11E7-B72E-BC5FF42AC839")]
- [ClassInterface(((short)(0)))]
+ [ClassInterface(ClassInterfaceType.None)]
  [DefaultMember("Item")]
  [ComImport()]
  public class CyvovelFileDependenciesClass : ICyvovelFileDependencies, CyvovelFileDependencies, System.Collections.IEnumerable
  {
   [DispId(0)]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.Interface)]
   public virtual extern CyvovelFileDependency Item([MarshalAs(UnmanagedType.Struct), In()] object Index);
   
-  [TypeLibFunc(((short)(65)))]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
   [DispId(-4)]
   [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
       "ustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern System.Collections.IEnumerator GetEnumerator();
   
   [DispId(3)]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern int CreateEntry([MarshalAs(UnmanagedType.BStr), In()] string Feature, [MarshalAs(UnmanagedType.BStr), In()] string FullFileName, [In()] bool AffectsGraphics, [In()] bool noIncrement);
   
   [DispId(4)]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern int IndexOf([MarshalAs(UnmanagedType.BStr), In()] string Feature, [MarshalAs(UnmanagedType.BStr), In()] string FullFileName);
   
   [DispId(5)]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void RemoveEntry([In()] int Index, [In()] bool forceRemove);
   
   [DispId(6)]
-  [MethodImpl((MethodImplOptions.InternalCall))]
+  [MethodImpl(MethodImplOptions.InternalCall)]
   public virtual extern void UpdateEntry([In()] int Index);
 }
 }

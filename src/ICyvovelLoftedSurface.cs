@@ -4,7 +4,7 @@ namespace ZALDELIX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("EC923221-5A21-11E7-B72E-BC5FF42AC839")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("EC923221-5A21-11E7-B72E-BC5FF42AC839")]
     public interface ICyvovelLoftedSurface : ICyvovelSurface
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
@@ -16,7 +16,7 @@ namespace ZALDELIX
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelDictionary GetExtensionDictionary();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x475)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x475)]
         void Erase();
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)]

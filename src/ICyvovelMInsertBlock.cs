@@ -4,7 +4,7 @@ namespace ZALDELIX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), ComImport, Guid("EC922FC1-5A21-11E7-B72E-BC5FF42AC839")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("EC922FC1-5A21-11E7-B72E-BC5FF42AC839")]
     public interface ICyvovelMInsertBlock : ICyvovelBlockReference
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
@@ -16,7 +16,7 @@ namespace ZALDELIX
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)]
         CyvovelDictionary GetExtensionDictionary();
-        [DispId(0x475), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)]
         [return: MarshalAs(UnmanagedType.Struct)]

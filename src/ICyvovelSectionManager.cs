@@ -8,7 +8,7 @@ namespace ZALDELIX
 {
     [DefaultMember("Item")]
     [Guid("EC923035-5A21-11E7-B72E-BC5FF42AC839")]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface ICyvovelSectionManager : ICyvovelObject, IEnumerable
     {
@@ -30,7 +30,7 @@ namespace ZALDELIX
         CyvovelDictionary GetExtensionDictionary();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         void Erase();
 
@@ -40,7 +40,7 @@ namespace ZALDELIX
         CyvovelSection Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();

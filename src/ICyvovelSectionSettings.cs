@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace ZALDELIX
 {
     [Guid("EC9230B0-5A21-11E7-B72E-BC5FF42AC839")]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface ICyvovelSectionSettings : ICyvovelObject
     {
@@ -26,7 +26,7 @@ namespace ZALDELIX
         CyvovelDictionary GetExtensionDictionary();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         void Erase();
 

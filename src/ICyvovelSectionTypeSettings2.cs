@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace ZALDELIX {
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     [Guid("EC92328E-5A21-11E7-B72E-BC5FF42AC839")]
     public interface ICyvovelSectionTypeSettings2 : ICyvovelSectionTypeSettings {

@@ -23,7 +23,7 @@ namespace ZALDELIX
         CyvovelDictionary GetExtensionDictionary();
         
         [DispId(1141)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         
         [DispId(1)]

@@ -2,7 +2,7 @@ namespace ZALDELIX
 {
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("EC923133-5A21-11E7-B72E-BC5FF42AC839"), TypeLibType(4160)]
+    [ComImport, Guid("EC923133-5A21-11E7-B72E-BC5FF42AC839"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICyvovelTableStyle : ICyvovelObject
     {
         [DispId(1026)]
@@ -14,7 +14,7 @@ namespace ZALDELIX
         [DispId(1033)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelDictionary GetExtensionDictionary();
-        [TypeLibFunc(0x40), DispId(1141)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1141)]
         void Erase();
         [DispId(9)]
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -6,7 +6,7 @@ namespace ZALDELIX
 
     [ComImport()]
     [Guid("EC92307A-5A21-11E7-B72E-BC5FF42AC839")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICyvovelXRecord : ICyvovelObject
     {
         [DispId(1026)]
@@ -18,7 +18,7 @@ namespace ZALDELIX
         [DispId(1033)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelDictionary GetExtensionDictionary();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         void Erase();
         [DispId(2)]
@@ -29,7 +29,7 @@ namespace ZALDELIX
 
     [ComImport()]
     [Guid("EC923055-5A21-11E7-B72E-BC5FF42AC839")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICyvovelXline : ICyvovelEntity
     {
         [DispId(1026)]
@@ -41,7 +41,7 @@ namespace ZALDELIX
         [DispId(1033)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelDictionary GetExtensionDictionary();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         void Erase();
         [DispId(1285)]
@@ -85,7 +85,7 @@ namespace ZALDELIX
 
     [ComImport()]
     [Guid("EC9230D0-5A21-11E7-B72E-BC5FF42AC839")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICyvovelWipeout : ICyvovelRasterImage
     {
         [DispId(1026)]
@@ -97,7 +97,7 @@ namespace ZALDELIX
         [DispId(1033)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelDictionary GetExtensionDictionary();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         void Erase();
         [DispId(1285)]
@@ -140,7 +140,7 @@ namespace ZALDELIX
 
     [ComImport()]
     [Guid("EC922FFB-5A21-11E7-B72E-BC5FF42AC839")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICyvovelZcCmColor
     {
         [DispId(4)]
@@ -155,7 +155,7 @@ namespace ZALDELIX
 
     [ComImport()]
     [Guid("EC92318D-5A21-11E7-B72E-BC5FF42AC839")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [DefaultMember("Item")]
     public interface ICyvovelViews : ICyvovelObject, System.Collections.IEnumerable
     {
@@ -168,13 +168,13 @@ namespace ZALDELIX
         [DispId(1033)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelDictionary GetExtensionDictionary();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         void Erase();
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CyvovelView Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
