@@ -9,8 +9,8 @@ namespace ZALDELIX {
     /// Source interface _DCyvovelDocumentEvents: the document events that _DCyvovelDocumentEvents_SinkHelper receives
     /// </summary>
     public interface _DCyvovelDocumentEvents {
-        void BeginSave(string a);
-        void EndSave(string a);
+        void BeginSave(string fileName);
+        void EndSave(string fileName);
         void BeginCommand(string a);
         void EndCommand(string a);
         void BeginLisp(string a);
@@ -20,12 +20,12 @@ namespace ZALDELIX {
         void Activate();
         void Deactivate();
         void BeginRightClick(object a);
-        void BeginShortcutMenuDefault(ref CyvovelPopupMenu a);
-        void BeginShortcutMenuEdit(ref CyvovelPopupMenu a, ref CyvovelSelectionSet b);
-        void BeginShortcutMenuCommand(ref CyvovelPopupMenu a, string b);
-        void BeginShortcutMenuGrip(ref CyvovelPopupMenu a);
-        void BeginShortcutMenuOsnap(ref CyvovelPopupMenu a);
-        void EndShortcutMenu(ref CyvovelPopupMenu a);
+        void BeginShortcutMenuDefault(ref CyvovelPopupMenu menu);
+        void BeginShortcutMenuEdit(ref CyvovelPopupMenu menu, ref CyvovelSelectionSet selectionSet);
+        void BeginShortcutMenuCommand(ref CyvovelPopupMenu menu, string b);
+        void BeginShortcutMenuGrip(ref CyvovelPopupMenu menu);
+        void BeginShortcutMenuOsnap(ref CyvovelPopupMenu menu);
+        void EndShortcutMenu(ref CyvovelPopupMenu menu);
         void BeginDoubleClick(object a);
         void ObjectAdded(object a);
         void ObjectErased(long a);
@@ -34,13 +34,13 @@ namespace ZALDELIX {
         void EndPlot(string a);
         void WindowMovedOrResized(long a, bool b);
         void LayoutSwitched(string a);
-        void WindowChanged(ZcWindowState a);
+        void WindowChanged(ZcWindowState windowState);
         void BeginClose();
-        void BeginDocClose(ref bool a);
+        void BeginDocClose(ref bool cancel);
     }
 
-    public delegate void _DCyvovelDocumentEvents_BeginSaveEventHandler(string a);
-    public delegate void _DCyvovelDocumentEvents_EndSaveEventHandler(string a);
+    public delegate void _DCyvovelDocumentEvents_BeginSaveEventHandler(string fileName);
+    public delegate void _DCyvovelDocumentEvents_EndSaveEventHandler(string fileName);
     public delegate void _DCyvovelDocumentEvents_BeginCommandEventHandler(string a);
     public delegate void _DCyvovelDocumentEvents_EndCommandEventHandler(string a);
     public delegate void _DCyvovelDocumentEvents_BeginLispEventHandler(string a);
@@ -50,12 +50,12 @@ namespace ZALDELIX {
     public delegate void _DCyvovelDocumentEvents_ActivateEventHandler();
     public delegate void _DCyvovelDocumentEvents_DeactivateEventHandler();
     public delegate void _DCyvovelDocumentEvents_BeginRightClickEventHandler(object a);
-    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuDefaultEventHandler(ref CyvovelPopupMenu a);
-    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuEditEventHandler(ref CyvovelPopupMenu a, ref CyvovelSelectionSet b);
-    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuCommandEventHandler(ref CyvovelPopupMenu a, string b);
-    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuGripEventHandler(ref CyvovelPopupMenu a);
-    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuOsnapEventHandler(ref CyvovelPopupMenu a);
-    public delegate void _DCyvovelDocumentEvents_EndShortcutMenuEventHandler(ref CyvovelPopupMenu a);
+    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuDefaultEventHandler(ref CyvovelPopupMenu menu);
+    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuEditEventHandler(ref CyvovelPopupMenu menu, ref CyvovelSelectionSet selectionSet);
+    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuCommandEventHandler(ref CyvovelPopupMenu menu, string b);
+    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuGripEventHandler(ref CyvovelPopupMenu menu);
+    public delegate void _DCyvovelDocumentEvents_BeginShortcutMenuOsnapEventHandler(ref CyvovelPopupMenu menu);
+    public delegate void _DCyvovelDocumentEvents_EndShortcutMenuEventHandler(ref CyvovelPopupMenu menu);
     public delegate void _DCyvovelDocumentEvents_BeginDoubleClickEventHandler(object a);
     public delegate void _DCyvovelDocumentEvents_ObjectAddedEventHandler(object a);
     public delegate void _DCyvovelDocumentEvents_ObjectErasedEventHandler(long a);
@@ -64,9 +64,9 @@ namespace ZALDELIX {
     public delegate void _DCyvovelDocumentEvents_EndPlotEventHandler(string a);
     public delegate void _DCyvovelDocumentEvents_WindowMovedOrResizedEventHandler(long a, bool b);
     public delegate void _DCyvovelDocumentEvents_LayoutSwitchedEventHandler(string a);
-    public delegate void _DCyvovelDocumentEvents_WindowChangedEventHandler(ZcWindowState a);
+    public delegate void _DCyvovelDocumentEvents_WindowChangedEventHandler(ZcWindowState windowState);
     public delegate void _DCyvovelDocumentEvents_BeginCloseEventHandler();
-    public delegate void _DCyvovelDocumentEvents_BeginDocCloseEventHandler(ref bool a);
+    public delegate void _DCyvovelDocumentEvents_BeginDocCloseEventHandler(ref bool cancel);
 
     /// <summary>
     /// The document events as a program subscribes to them: the runtime hands each += and -= on a

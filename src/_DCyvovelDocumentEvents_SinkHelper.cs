@@ -128,18 +128,18 @@ namespace ZALDELIX {
         
         /// <summary>
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginSave event</summary>
-        public void BeginSave(string a) {
+        public void BeginSave(string fileName) {
             if ((this.m_BeginSaveDelegate != null)) {
-                this.m_BeginSaveDelegate(a);
+                this.m_BeginSaveDelegate(fileName);
                 return;
             }
         }
         
         /// <summary>
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.EndSave event</summary>
-        public void EndSave(string a) {
+        public void EndSave(string fileName) {
             if ((this.m_EndSaveDelegate != null)) {
-                this.m_EndSaveDelegate(a);
+                this.m_EndSaveDelegate(fileName);
                 return;
             }
         }
@@ -227,54 +227,54 @@ namespace ZALDELIX {
         
         /// <summary>
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginShortcutMenuDefault event</summary>
-        public void BeginShortcutMenuDefault(ref CyvovelPopupMenu a) {
+        public void BeginShortcutMenuDefault(ref CyvovelPopupMenu menu) {
             if ((this.m_BeginShortcutMenuDefaultDelegate != null)) {
-                this.m_BeginShortcutMenuDefaultDelegate(ref a);
+                this.m_BeginShortcutMenuDefaultDelegate(ref menu);
                 return;
             }
         }
         
         /// <summary>
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginShortcutMenuEdit event</summary>
-        public void BeginShortcutMenuEdit(ref CyvovelPopupMenu a, ref CyvovelSelectionSet b) {
+        public void BeginShortcutMenuEdit(ref CyvovelPopupMenu menu, ref CyvovelSelectionSet selectionSet) {
             if ((this.m_BeginShortcutMenuEditDelegate != null)) {
-                this.m_BeginShortcutMenuEditDelegate(ref a, ref b);
+                this.m_BeginShortcutMenuEditDelegate(ref menu, ref selectionSet);
                 return;
             }
         }
         
         /// <summary>
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginShortcutMenuCommand event</summary>
-        public void BeginShortcutMenuCommand(ref CyvovelPopupMenu a, string b) {
+        public void BeginShortcutMenuCommand(ref CyvovelPopupMenu menu, string b) {
             if ((this.m_BeginShortcutMenuCommandDelegate != null)) {
-                this.m_BeginShortcutMenuCommandDelegate(ref a, b);
+                this.m_BeginShortcutMenuCommandDelegate(ref menu, b);
                 return;
             }
         }
         
         /// <summary>
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginShortcutMenuGrip event</summary>
-        public void BeginShortcutMenuGrip(ref CyvovelPopupMenu a) {
+        public void BeginShortcutMenuGrip(ref CyvovelPopupMenu menu) {
             if ((this.m_BeginShortcutMenuGripDelegate != null)) {
-                this.m_BeginShortcutMenuGripDelegate(ref a);
+                this.m_BeginShortcutMenuGripDelegate(ref menu);
                 return;
             }
         }
         
         /// <summary>
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginShortcutMenuOsnap event</summary>
-        public void BeginShortcutMenuOsnap(ref CyvovelPopupMenu a) {
+        public void BeginShortcutMenuOsnap(ref CyvovelPopupMenu menu) {
             if ((this.m_BeginShortcutMenuOsnapDelegate != null)) {
-                this.m_BeginShortcutMenuOsnapDelegate(ref a);
+                this.m_BeginShortcutMenuOsnapDelegate(ref menu);
                 return;
             }
         }
         
         /// <summary>
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.EndShortcutMenu event</summary>
-        public void EndShortcutMenu(ref CyvovelPopupMenu a) {
+        public void EndShortcutMenu(ref CyvovelPopupMenu menu) {
             if ((this.m_EndShortcutMenuDelegate != null)) {
-                this.m_EndShortcutMenuDelegate(ref a);
+                this.m_EndShortcutMenuDelegate(ref menu);
                 return;
             }
         }
@@ -353,9 +353,9 @@ namespace ZALDELIX {
         
         /// <summary>
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.WindowChanged event</summary>
-        public void WindowChanged(ZcWindowState a) {
+        public void WindowChanged(ZcWindowState windowState) {
             if ((this.m_WindowChangedDelegate != null)) {
-                this.m_WindowChangedDelegate(a);
+                this.m_WindowChangedDelegate(windowState);
                 return;
             }
         }
@@ -371,9 +371,9 @@ namespace ZALDELIX {
         
         /// <summary>
         ///A method that helps to implement the ZALDELIX._DCyvovelDocumentEvents_Event.BeginDocClose event</summary>
-        public void BeginDocClose(ref bool a) {
+        public void BeginDocClose(ref bool cancel) {
             if ((this.m_BeginDocCloseDelegate != null)) {
-                this.m_BeginDocCloseDelegate(ref a);
+                this.m_BeginDocCloseDelegate(ref cancel);
                 return;
             }
         }
